@@ -1,0 +1,9 @@
+namespace Alrarix.Infrastructure.Interfaces
+{
+    /// <summary>
+    /// Describes the layout that CreateReferenceLayout builds.
+    /// </summary>
+    public class LayoutInfo
+    {
+    }
+}
