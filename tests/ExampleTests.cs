@@ -30,7 +30,8 @@ namespace Alrarix.Infrastructure.Tests
             Assert.Equal("pt-BR: BrazilianPortuguese", lines[1]);
             Assert.Equal("en-AU: no resource table", lines[2]);
             Assert.Equal("xx-bogus: not a culture", lines[3]);
-            Assert.Equal(new[] { "  Button", "  CustomHTML" }, new[] { lines[5], lines[lines.Length - 1] });
+            Assert.Equal("  Button", lines[5]);
+            Assert.Equal("  CustomHTML", lines[lines.Length - 1]);
             Assert.Equal(16, lines.Length);
         }
     }
